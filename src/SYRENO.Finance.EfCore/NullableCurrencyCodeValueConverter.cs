@@ -1,0 +1,13 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using SYRENO.Finance;
+
+namespace SYRENO.Finance.EfCore
+{
+    public sealed partial class NullableCurrencyCodeValueConverter
+        : ValueConverter<CurrencyCode?, string>
+    {
+        public static readonly NullableCurrencyCodeValueConverter Instance = new();
+    }
+}
