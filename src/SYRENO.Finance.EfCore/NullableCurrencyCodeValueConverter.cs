@@ -9,5 +9,10 @@ namespace SYRENO.Finance.EfCore
         : ValueConverter<CurrencyCode?, string>
     {
         public static readonly NullableCurrencyCodeValueConverter Instance = new();
+
+        private NullableCurrencyCodeValueConverter() : base(
+            v => v.HasValue ? v.Value.Value : null,
+            v => v == null ? null : CurrencyCode.FromUnsafe(v),
+            mappingHints: null) { }
     }
 }

@@ -1,0 +1,7 @@
+namespace SYRENO.Finance
+{
+    public readonly record struct CurrencyCode(string Value)
+    {
+        public static CurrencyCode FromUnsafe(string value) => new(value);
+    }
+}
