@@ -5,7 +5,7 @@ using SYRENO.Finance;
 
 namespace SYRENO.Finance.EfCore
 {
-    public sealed partial class NullableCurrencyCodeValueConverter
+    public sealed class NullableCurrencyCodeValueConverter
         : ValueConverter<CurrencyCode?, string>
     {
         public static readonly NullableCurrencyCodeValueConverter Instance = new();
